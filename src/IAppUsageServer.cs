@@ -1,0 +1,6 @@
+namespace TORBEDOR.Reporting.AppUsage.Server.Interfaces
+{
+    public interface IAppUsageServer
+    {
+    }
+}
